@@ -9,10 +9,9 @@ namespace DALRARA.Util
         public static string RandomCode(char[]CharacterSet, int Length)
         {
             var random = new Random();
-            var result = Enumerable.Range(1, Length)
+            return Enumerable.Range(1, Length)
                 .Select(k => CharacterSet[random.Next(0, CharacterSet.Length)])
                 .Aggregate("", (e, c) => e + c);
-            return result;
         }
         public static int RandomNumber(int min, int max)
         {
@@ -42,10 +41,9 @@ namespace DALRARA.Util
         {
             var CharacterSet = "#@&!$".ToCharArray();
             var random = new Random();
-            var result = Enumerable.Range(1, 1)
+            return Enumerable.Range(1, 1)
                 .Select(k => CharacterSet[random.Next(0, CharacterSet.Length)])
                 .Aggregate("", (e, c) => e + c);
-            return result;
         }
         public static string UniqueCode(char[]CharacterSet, int Length, List<string>ListToCheck)
         {
